@@ -12,6 +12,7 @@ namespace friday
         /// <summary>
         /// Answers HTTP GET on /GetAllUsers and writes the returned list as JSON.
         /// </summary>
+        [OperationContract]
         [System.ServiceModel.Web.WebGet(UriTemplate = "/GetAllUsers", ResponseFormat = System.ServiceModel.Web.WebMessageFormat.Json)]
         List<User> getAllUsers();
     }
