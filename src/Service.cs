@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Web;
+using friday.Models;
 
 namespace friday
 {
@@ -9,15 +10,20 @@ namespace friday
 
         public List<User> getAllUsers()
         {
-            // Always returns a single User built here. Nothing is read from Database1Entities.
             List<User> v = new List<User>();
-            User u = new User();
-            u.id=1;
-            u.name = "Sample Member";
-            u.gender= "male";
-            u.email= "member@mail.example";
-            u.pass= "PASSWORD_PLACEHOLDER";
-            v.Add(u);
+            using (Database1Entities db = new Database1Entities())
+            {
+                foreach (user_info row in db.user_info)
+                {
+                    User u = new User();
+                    u.id = row.Id;
+                    u.name = row.name;
+                    u.gender = row.gender;
+                    u.email = row.email;
+                    u.pass = row.pass;
+                    v.Add(u);
+                }
+            }
             return v;
         }
     }

@@ -1,0 +1,7 @@
+CREATE TABLE user_info (
+    Id INTEGER PRIMARY KEY,
+    name TEXT,
+    email TEXT,
+    pass TEXT,
+    gender TEXT
+);
