@@ -1,8 +1,5 @@
 namespace friday.Models
 {
-    using System;
-    using System.Collections.Generic;
-    
     /// <summary>
     /// One member, as GET /GetAllUsers lists them.
     /// </summary>
