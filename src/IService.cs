@@ -13,7 +13,7 @@ namespace friday
         /// Answers HTTP GET on /GetAllUsers and writes the returned list as JSON.
         /// </summary>
         [OperationContract]
-        [System.ServiceModel.Web.WebGet(UriTemplate = "/GetAllUsers", ResponseFormat = System.ServiceModel.Web.WebMessageFormat.Json)]
+        [WebGet(UriTemplate = "/GetAllUsers", ResponseFormat = WebMessageFormat.Json)]
         List<User> getAllUsers();
     }
 }
