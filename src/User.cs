@@ -8,19 +8,19 @@ namespace friday
     public class User
     {
 
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMember]
         public int id;
 
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMember]
         public string name;
 
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMember]
         public string email;
 
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMember]
         public string pass;
 
-        [System.Runtime.Serialization.DataMemberAttribute]
+        [System.Runtime.Serialization.DataMember]
         public string gender;
 
     }
