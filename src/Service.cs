@@ -10,7 +10,7 @@ namespace friday
 
         public List<User> getAllUsers()
         {
-            List<User> v = new List<User>();
+            List<User> users = new List<User>();
             using (Database1Entities db = new Database1Entities())
             {
                 foreach (user_info row in db.user_info)
@@ -21,10 +21,10 @@ namespace friday
                     u.gender = row.gender;
                     u.email = row.email;
                     u.pass = row.pass;
-                    v.Add(u);
+                    users.Add(u);
                 }
             }
-            return v;
+            return users;
         }
     }
 }
